@@ -1,0 +1,45 @@
+using UnityEngine;
+
+[System.Serializable]
+public class isoFadeInOut : MonoBehaviour {
+	
+	public isoFadeInOut(){
+		fadeSpeed = 0.5f;
+		drawDepth = -1000;
+		alpha = 1.0f;
+		fadeDir = -1;
+	}
+
+	public virtual void OnGUI () {
+		// Scaled by frame time, so at speed 0.5 a full fade from 1 to 0 takes about two seconds
+		// whatever the frame rate.
+		alpha += fadeDir * fadeSpeed * Time.deltaTime;
+		alpha = Mathf.Clamp01 (alpha);
+		Color _c11= GUI.color;	Color _c10= _c11; float _f10= alpha; _c10.a =  _f10; Color __c14;	GUI.color =  __c14= _c10;
+		// Lower depth draws on top, so -1000 keeps the overlay in front of other GUI.
+		GUI.depth = drawDepth;
+		GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), fadeOutTexture);
+	}
+
+	public virtual void  fadeIn  (  ) {
+		fadeDir = -1;
+	}
+
+	public virtual void  fadeOut  (  ) {
+		fadeDir = 1;
+	}
+
+	public virtual void  Start  (  ) {
+		alpha = 1;
+		fadeIn();
+	}
+
+	public virtual void  Main  (  ) {
+	}
+
+	public Texture2D fadeOutTexture;
+	float fadeSpeed;
+	int drawDepth;
+	float alpha;
+	int fadeDir;
+}

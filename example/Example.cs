@@ -1,9 +1,8 @@
-// Unity's part: a number is a frame of that many seconds; out and in are other scripts' calls.
 using UnityEngine;
 
 public static class Example {
 	public static void Main (string[] args) {
-		isoFadeInOut fade = new isoFadeInOut ();
+		var fade = new isoFadeInOut ();
 		fade.Start ();
 		foreach (string arg in args) {
 			if (arg == "out")
@@ -12,6 +11,9 @@ public static class Example {
 				fade.fadeIn ();
 			else {
 				Time.deltaTime = float.Parse (arg);
+				Event.current.type = EventType.Layout;
+				fade.OnGUI ();
+				Event.current.type = EventType.Repaint;
 				fade.OnGUI ();
 			}
 		}

@@ -13,7 +13,8 @@ public class isoFadeInOut : MonoBehaviour {
 	public virtual void OnGUI () {
 		// Scaled by frame time, so at speed 0.5 a full fade from 1 to 0 takes about two seconds
 		// whatever the frame rate.
-		alpha += fadeDir * fadeSpeed * Time.deltaTime;
+		if (Event.current.type == EventType.Repaint)
+			alpha += fadeDir * fadeSpeed * Time.deltaTime;
 		alpha = Mathf.Clamp01 (alpha);
 		Color _c11= GUI.color;	Color _c10= _c11; float _f10= alpha; _c10.a =  _f10; Color __c14;	GUI.color =  __c14= _c10;
 		// Lower depth draws on top, so -1000 keeps the overlay in front of other GUI.

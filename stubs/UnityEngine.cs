@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: DrawTexture prints depth and alpha instead of drawing.
+// Stand-in for Unity: at repaint, DrawTexture prints depth and alpha.
 using System;
 
 namespace UnityEngine {
@@ -9,9 +9,13 @@ namespace UnityEngine {
 	public struct Color {
 		public float a;
 	}
-	public struct Rect {
-		public Rect (float x, float y, float width, float height) {
-		}
+	public record struct Rect (float x, float y, float width, float height);
+	public enum EventType {
+		Layout, Repaint
+	}
+	public struct Event {
+		public static Event current;
+		public EventType type;
 	}
 	public static class Time {
 		public static float deltaTime;
@@ -28,7 +32,8 @@ namespace UnityEngine {
 		public static Color color;
 		public static int depth;
 		public static void DrawTexture (Rect position, Texture2D image) {
-			Console.WriteLine (depth + " " + color.a);
+			if (Event.current.type == EventType.Repaint)
+				Console.WriteLine (depth + " " + color.a);
 		}
 	}
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static class Example {
 	public static void Main (string[] args) {
-		var fade = new isoFadeInOut ();
+		isoFadeInOut fade = new isoFadeInOut ();
 		fade.Start ();
 		foreach (string arg in args) {
 			if (arg == "out")

@@ -16,7 +16,9 @@ public class isoFadeInOut : MonoBehaviour {
 		if (Event.current.type == EventType.Repaint)
 			alpha += fadeDir * fadeSpeed * Time.deltaTime;
 		alpha = Mathf.Clamp01 (alpha);
-		Color _c11= GUI.color;	Color _c10= _c11; float _f10= alpha; _c10.a =  _f10; Color __c14;	GUI.color =  __c14= _c10;
+		Color color = GUI.color;
+		color.a = alpha;
+		GUI.color = color;
 		// Lower depth draws on top, so -1000 keeps the overlay in front of other GUI.
 		GUI.depth = drawDepth;
 		GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), fadeOutTexture);
